@@ -296,7 +296,7 @@ namespace DalvoDor
                 if (dgv.Rows.Count > 0)
                 {
                     // When no printer is found, nothing is shown and no message is given.
-                    if (CommonLibary.IsExistPrinter())
+                    if (SysGlobe.IsExistPrinter())
                     {
                         PrintLibrary.FPrint fp = new PrintLibrary.FPrint(dgv);
                         fp.ShowDialog();
@@ -312,7 +312,7 @@ namespace DalvoDor
             {
                 // ParentForm must be set here, so an error raised while the control is not on a
                 // form escapes this handler.
-                CommonLibary.Log(this.ParentForm.Text + " 文件打印失败，原因：" + ex.ToString());
+                ZzLogic.Log(this.ParentForm.Text + " 文件打印失败，原因：" + ex.ToString());
                 FError fe = new FError();
                 fe.Fill(ex.ToString());
                 fe.ShowDialog();
@@ -342,7 +342,7 @@ namespace DalvoDor
             }
             catch (Exception ex)
             {
-                CommonLibary.Log(this.ParentForm.Text + " 文件导出失败，原因：" + ex.ToString());
+                ZzLogic.Log(this.ParentForm.Text + " 文件导出失败，原因：" + ex.ToString());
                 FError fe = new FError();
                 fe.Fill(ex.ToString());
                 fe.ShowDialog();
@@ -493,7 +493,7 @@ namespace DalvoDor
                         // The value is checked before it is inserted. The comparison literal is
                         // quoted, for example 金额 > '100', and DataView converts the literal to the
                         // column's type.
-                        if (!ForyouSoft.Framework.Common.SysGlobe.IsNum(ddlCxz.Text.ToString()))
+                        if (!SysGlobe.IsNum(ddlCxz.Text.ToString()))
                         {
                             MessageBox.Show(ddlCxx.SelectedItem.ToString() + "只能输入数字！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             this.ddlCxz.Focus();

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using ZenmeLor.Framework.Common;
 
 namespace DalvoDor
 {
@@ -223,10 +222,10 @@ namespace DalvoDor
                 // The temporary ID card differs from the ID card only in the last argument, false
                 // instead of true.
                 case MyEnum.临时身份证:
-                    valid = SysGlobe.CheckTextBox(ref this.txtChinaName, _isempety, _controlName, txtChinaName.MaxLength, SysGlobe.CheckType.IDCard, 2, txtChinaName, 0, 0, false);
+                    valid = SysGlobe.CheckTextBox(ref this.txtChinaName, _isempety, _controlName, txtChinaName.MaxLength, SysGlobe.CheckType.Cid, 2, txtChinaName, 0, 0, false);
                     break;
                 case MyEnum.身份证:
-                    valid = SysGlobe.CheckTextBox(ref this.txtChinaName, _isempety, _controlName, txtChinaName.MaxLength, SysGlobe.CheckType.IDCard, 2, txtChinaName, 0, 0, true);
+                    valid = SysGlobe.CheckTextBox(ref this.txtChinaName, _isempety, _controlName, txtChinaName.MaxLength, SysGlobe.CheckType.Cid, 2, txtChinaName, 0, 0, true);
                     break;
 
                 case MyEnum.数字:

@@ -1,11 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using ForyouSoft.Framework.Common;
-using ForyouSoft.Framework.Facility;
-using ForyouSoft.Framework;
 
-using ForyouSoft.Framework.Facility.DataProvider;
 
 namespace DalvoDor
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using System.IO;
-using ForyouSoft.Framework.Common;
 
 
 namespace DalvoDor
@@ -550,7 +549,7 @@ namespace DalvoDor
                 dt.Rows.Add(dt.NewRow());
                 dt.Rows.Add(dt.NewRow());
                 dt.Rows[0][0] = "包含";
-                dt.Rows[0][1] = "like %";
+                dt.Rows[0][1] = "like '%";
                 dt.Rows[1][0] = "等于";
                 dt.Rows[1][1] = "=";
             }
@@ -624,7 +623,7 @@ namespace DalvoDor
                 {
                     listBoxTj.Items.Add(ddlAndOr.Text + ddlZd.Text + ddlLJGX.Text + ddlTime.Value.ToShortDateString().ToString());
                     // The date is written in the short date format of the current culture.
-                    listBoxTjHidd.Items.Add(andor + " " + ddlZd.Text + " " + ddlLJGX.SelectedValue.ToString() + ddlTime.Value.ToShortDateString().ToString());
+                    listBoxTjHidd.Items.Add(andor + " " + ddlZd.Text + " " + ddlLJGX.SelectedValue.ToString() + " '" + ddlTime.Value.ToShortDateString().ToString() + "'");
                 }
                 else
                 {
@@ -634,11 +633,11 @@ namespace DalvoDor
 
                         if (ddlLJGX.Text == "包含")
                         {
-                            listBoxTjHidd.Items.Add(andor + " " + ddlZd.Text + " " + ddlLJGX.SelectedValue.ToString() + " " + txtZDNR.Text.Trim() + "%' ");
+                            listBoxTjHidd.Items.Add(andor + " " + ddlZd.Text + " " + ddlLJGX.SelectedValue.ToString() + txtZDNR.Text.Trim().Replace("'", "''") + "%' ");
                         }
                         else
                         {
-                            listBoxTjHidd.Items.Add(andor + " " + ddlZd.Text + " " + ddlLJGX.SelectedValue.ToString() + " " + txtZDNR.Text.Trim());
+                            listBoxTjHidd.Items.Add(andor + " " + ddlZd.Text + " " + ddlLJGX.SelectedValue.ToString() + " " + (kjcxlx == "string" ? "'" + txtZDNR.Text.Trim().Replace("'", "''") + "'" : txtZDNR.Text.Trim()));
                         }
                     }
                     else
@@ -739,7 +738,7 @@ namespace DalvoDor
             if (listBoxTjHidd.Items.Count > 0)
             {
                 args2 = new string[listBoxTjHidd.Items.Count];
-                for (int i = 0; i < listBoxTjHidd.Items.Count-1; i++)
+                for (int i = 0; i < listBoxTjHidd.Items.Count; i++)
                 {
                     args2[i] = listBoxTjHidd.Items[i].ToString();
                 }

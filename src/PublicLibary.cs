@@ -1,12 +1,6 @@
 using System;
-using ForyouSoft.Framework.DataAccess;
-using ForyouSoft.Framework.Configuration;
-using ForyouSoft.Framework.Security;
 using System.Data;
-using ForyouSoft.Framework.Logging;
-using Infragistics.Win.UltraWinChart;
 using System.Windows.Forms;
-using Infragistics.Win.UltraWinChart.ScatterChartIntellisense;
 using System.Reflection;
 using System.Drawing;
 using System.Runtime.InteropServices;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Web;
 using System.Globalization;
@@ -1202,6 +1203,88 @@ namespace DalvoDor
 
             return s_return;
         }
+        /// <summary>
+        /// 自定义分组统计
+        /// </summary>
+        /// <param name="tableName">结果表名</param>
+        /// <param name="source">源数据表</param>
+        /// <param name="fields">结果列：分组字段，或"max(列) 别名"、"min(列) 别名"、"sum(列) 别名"、"count(列) 别名"</param>
+        /// <param name="groupBy">分组字段</param>
+        /// <param name="sort">排序字段</param>
+        /// <param name="ascDesc">ASC或DESC</param>
+        /// <param name="conditions">依次连接的条件片段</param>
+        /// <returns>统计结果，无结果列或无法统计时为null</returns>
+        public static DataTable CustomGroupByTable(string tableName, DataTable source, string[] fields, string[] groupBy, string[] sort, string ascDesc, string[] conditions)
+        {
+            if (fields.Length == 0)
+            {
+                return null;
+            }
+            try
+            {
+                DataTable result = new DataTable(tableName);
+                string[] expressions = new string[fields.Length];
+                for (int i = 0; i < fields.Length; i++)
+                {
+                    int left = fields[i].IndexOf('(');
+                    if (left == -1)
+                    {
+                        result.Columns.Add(fields[i], source.Columns[fields[i]].DataType);
+                        continue;
+                    }
+                    int right = fields[i].IndexOf(')');
+                    string function = fields[i].Substring(0, left).Trim();
+                    string column = fields[i].Substring(left + 1, right - left - 1).Trim();
+                    expressions[i] = function + "(" + column + ")";
+                    result.Columns.Add(fields[i].Substring(right + 1).Trim(), function.ToLower() == "count" ? typeof(int) : source.Columns[column].DataType);
+                }
+
+                //按分组字段的值把选出的行分到各组
+                List<DataTable> groups = new List<DataTable>();
+                Dictionary<string, DataTable> keys = new Dictionary<string, DataTable>();
+                foreach (DataRow row in source.Select(string.Join(" ", conditions)))
+                {
+                    string key = "";
+                    foreach (string column in groupBy)
+                    {
+                        key += row[column].ToString() + "\0";
+                    }
+                    if (!keys.ContainsKey(key))
+                    {
+                        keys[key] = source.Clone();
+                        groups.Add(keys[key]);
+                    }
+                    keys[key].ImportRow(row);
+                }
+
+                foreach (DataTable group in groups)
+                {
+                    DataRow newRow = result.NewRow();
+                    for (int i = 0; i < fields.Length; i++)
+                    {
+                        newRow[i] = expressions[i] == null ? group.Rows[0][fields[i]] : group.Compute(expressions[i], "");
+                    }
+                    result.Rows.Add(newRow);
+                }
+
+                if (sort.Length > 0)
+                {
+                    string[] orders = new string[sort.Length];
+                    for (int i = 0; i < sort.Length; i++)
+                    {
+                        orders[i] = (sort[i] + " " + ascDesc).Trim();
+                    }
+                    result.DefaultView.Sort = string.Join(",", orders);
+                    result = result.DefaultView.ToTable(tableName);
+                }
+                return result;
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+        }
+
         #region 用于金钱与汉字大小写转化的类
         /// <summary>
         /// 用于金钱与汉字大小写转化的类
