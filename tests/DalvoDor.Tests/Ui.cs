@@ -22,10 +22,11 @@ namespace DalvoDor.Tests
         /// </summary>
         public static List<Form> Answer(params Action<Form>[] actions)
         {
+            StopAnswering();
             List<Form> seen = Application.OpenForms.Cast<Form>().ToList();
             List<Form> answered = new List<Form>();
             Queue<Action<Form>> queue = new Queue<Action<Form>>(actions);
-            Timer timer = new Timer();
+            Timer timer = answering = new Timer();
             timer.Interval = 200;
             timer.Tick += delegate
             {
@@ -47,6 +48,14 @@ namespace DalvoDor.Tests
             };
             timer.Start();
             return answered;
+        }
+
+        static Timer answering;
+
+        /// <summary>Stops answering dialogs that Answer still expects.</summary>
+        public static void StopAnswering()
+        {
+            if (answering != null) answering.Stop();
         }
 
         /// <summary>The text a message box shows (Mono's MessageBoxForm keeps it in msgbox_text).</summary>
