@@ -81,7 +81,7 @@ namespace DalvoDor.Tests
         }
 
         /// <summary>A host form with a CNavigator over a grid bound to table, filled on Load as the example does.</summary>
-        public static CNavigator Host(DataTable table, out Form form, out DataGridView grid)
+        public static CNavigator Host(DataTable table, out Form form, out DataGridView grid, bool newRow = true)
         {
             form = new Form();
             form.Text = "测试";
@@ -89,6 +89,7 @@ namespace DalvoDor.Tests
             bs.DataSource = table;
             grid = new DataGridView();
             grid.Dock = DockStyle.Fill;
+            grid.AllowUserToAddRows = newRow;
             grid.DataSource = bs;
             CNavigator nav = new CNavigator();
             nav.Dock = DockStyle.Top;
