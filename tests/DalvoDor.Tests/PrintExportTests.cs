@@ -14,8 +14,11 @@ namespace DalvoDor.Tests
         [Fact]
         public void PrintSendsTheGridRowsToTheInstalledPrinter()
         {
+            DataTable table = Ui.Students();
+            // More rows than one page holds.
+            for (int i = 4; i <= 100; i++) table.Rows.Add("学生" + i, i, DateTime.Today);
             Form host; DataGridView grid;
-            CNavigator nav = Ui.Host(Ui.Students(), out host, out grid);
+            CNavigator nav = Ui.Host(table, out host, out grid);
             string pdfs = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
             DateTime start = DateTime.Now.AddSeconds(-1);
             Ui.Answer(
@@ -30,9 +33,12 @@ namespace DalvoDor.Tests
                 if (pdf != null) text = Pdf.Text(pdf.FullName);
             }
             host.Close();
-            Assert.Contains("姓名", text);
-            Assert.Contains("李四", text);
-            Assert.Contains("1500", text);
+            string[] pages = text.Split('\f').Where(p => p.Trim() != "").ToArray();
+            Assert.True(pages.Length > 1);
+            Assert.All(pages, p => Assert.StartsWith("姓名", p));
+            Assert.Contains("李四", pages[0]);
+            Assert.Contains("1500", pages[0]);
+            Assert.Contains("学生100", pages.Last());
         }
     }
 
