@@ -418,7 +418,7 @@ namespace DalvoDor
                 Nsubs.Tag = dr2["VC_GLQX_LB"].ToString();
                 Nsubs.ImageIndex = 2;
                 Nsubs.SelectedImageIndex = 2;
-                if (!Node1.Nodes.ContainsKey(Node1.Name))
+                if (!Node1.Nodes.ContainsKey(Nsubs.Name))
                 {
                     Node1.Nodes.Add(Nsubs);
                     buildsNode(dtZzlx, dtZzdj, Nsubs, isDj);

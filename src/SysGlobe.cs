@@ -351,13 +351,14 @@ namespace DalvoDor
                 return "身份证号不允许为空！";
             }
             // Indexed by the first two digits. A null slot marks an unused region code, and the
-            // table has 92 entries, covering indexes 0 to 91.
+            // table has 100 entries, covering indexes 0 to 99.
             string[] aCity = new string[] {null,null,null,null,null,null,null,null,null,null,null,"北京",
             "天津","河北","山西","内蒙古",null,null,null,null,null,"辽宁","吉林","黑龙江",null,null,null,null,
             null,null,null,"上海","江苏","浙江","安微","福建","江西","山东",null,null,null,"河南","湖北","湖南",
             "广东","广西","海南",null,null,null,"重庆","四川","贵州","云南","西藏",null,null,null,null,
             null,null,"陕西","甘肃","青海","宁夏","新疆",null,null,null,null,null,"台湾",null,null,null,
-            null,null,null,null,null,null,"香港","澳门",null,null,null,null,null,null,null,null,"国外"
+            null,null,null,null,null,null,"香港","澳门",null,null,null,null,null,null,null,null,"国外",
+            null,null,null,null,null,null,null,null
                     };
             double iSum = 0; 
             // The pattern only accepts lower-case 'x', and the ToLower below comes after it, so an

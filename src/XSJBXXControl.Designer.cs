@@ -238,7 +238,7 @@ namespace DalvoDor
             this.VC_SFZH.Size = new System.Drawing.Size(125, 21);
             this.VC_SFZH.TabIndex = 1;
             this.VC_SFZH.Leave += new System.EventHandler(this.VC_SFZH_Leave);
-            this.VC_SFZH.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.VC_SFZH_KeyPress);
+            this.VC_SFZH.txtChinaName.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.VC_SFZH_KeyPress);
             this.VC_SFZH.txt_TextChanged += new System.EventHandler(this.VC_SFZH_txt_TextChanged);
             // 
             // label20

@@ -261,6 +261,25 @@ namespace DalvoDor.Tests
         }
 
         [Fact]
+        public void TypedIdNumberTakesXAsTheCheckCharacterAndRefusesOtherLetters()
+        {
+            Form form;
+            XSJBXXControl panel = Panel(out form);
+            TextBox id = ((ChinaControl)Ui.Find(panel, "VC_SFZH")).txtChinaName;
+            System.Reflection.MethodInfo onKeyPress = typeof(Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            foreach (char c in "1101051949123100A2X")
+            {
+                KeyPressEventArgs e = new KeyPressEventArgs(c);
+                onKeyPress.Invoke(id, new object[] { e });
+                if (!e.Handled) id.AppendText(e.KeyChar.ToString());
+            }
+            Assert.Equal("11010519491231002x", id.Text);
+            Assert.Equal(new DateTime(1949, 12, 31), ((DateTimePicker)Ui.Find(panel, "D_CS_RQ")).Value.Date);
+            Assert.Equal("女", ((ComboBox)Ui.Find(panel, "VC_XB_DM")).Text);
+            form.Close();
+        }
+
+        [Fact]
         public void EachCallReplacesTheHiddenGroups()
         {
             Form form;

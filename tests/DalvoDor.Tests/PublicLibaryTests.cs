@@ -166,6 +166,16 @@ namespace DalvoDor.Tests
         }
 
         [Fact]
+        public void ARepeatedSubTypeRowShowsOnce()
+        {
+            DataTable types = Types();
+            types.Rows.Add("B", "国家奖学金", "A", "0", "1");
+            TreeView tree = new TreeView();
+            PublicLibary.FillTree(types, null, tree, false, false);
+            Assert.Equal(new[] { "国家奖学金" }, tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
+        }
+
+        [Fact]
         public void TypeTableIsIndentedByDepth()
         {
             DataTable flat = PublicLibary.DataTableToNewTabale(Types());

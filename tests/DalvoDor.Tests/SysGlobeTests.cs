@@ -23,6 +23,7 @@ namespace DalvoDor.Tests
             Assert.Equal("身份证号不允许为空！", SysGlobe.CheckCidInfo(" ", 1));
             Assert.Equal("错误！", SysGlobe.CheckCidInfo("11010520000101123", 1));
             Assert.Equal("身份证号中内地区码错误！", SysGlobe.CheckCidInfo("100105200001011238", 1));
+            Assert.Equal("身份证号中内地区码错误！", SysGlobe.CheckCidInfo("990105199003071232", 1));
             Assert.Equal("身份证号中生日部分错误！", SysGlobe.CheckCidInfo("110105200013011238", 0));
             Assert.Equal("身份证号中出生年月不符合规定，必须在1920年和2020年范围内！", SysGlobe.CheckCidInfo("110105191001011238", 0));
             Assert.Equal("身份证号不正确！", SysGlobe.CheckCidInfo("110105200001011237", 1));
