@@ -300,6 +300,7 @@ namespace DalvoDor
                     {
                         PrintLibrary.FPrint fp = new PrintLibrary.FPrint(dgv);
                         fp.ShowDialog();
+                        fp.Dispose();
                     }
                 }
                 else
@@ -333,6 +334,7 @@ namespace DalvoDor
                     {
                         fee.ShowDialog();
                     }
+                    fee.Dispose();
                 }
                 else
                 {

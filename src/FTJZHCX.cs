@@ -50,10 +50,11 @@ namespace DalvoDor
             }
 
             // Binding the data source raises SelectedIndexChanged, which fills the operator list
-            // for the first column; with no matching columns the list stays empty.
-            this.ddlZd.DataSource = ddlTable;
+            // for the first column; with no matching columns the list stays empty. The members
+            // are set first, so the handler reads the column's type.
             this.ddlZd.DisplayMember = "Display";
             this.ddlZd.ValueMember = "Value";
+            this.ddlZd.DataSource = ddlTable;
             if (this.ddlZd.Items.Count > 0)
             {
                 this.ddlZd.SelectedIndex = 0;
@@ -383,7 +384,7 @@ namespace DalvoDor
                     // keeps that pairing; removing from only one would shift every later condition
                     // onto the wrong row.
                     lbValue.Items.RemoveAt(this.dataGridTj.SelectedRows[0].Index);
-                    this.dataGridTj.Rows.RemoveAt(this.dataGridTj.CurrentRow.Index);
+                    this.dataGridTj.Rows.RemoveAt(this.dataGridTj.SelectedRows[0].Index);
                 }
 
             }

@@ -137,10 +137,11 @@ namespace DalvoDor
                 dt.Rows[i][1] = QueryDt.Columns[i].DataType.ToString();
             } 
             // The value of each item is a type name such as "System.Decimal".
-            // ddlZd_SelectedIndexChanged switches the operators and input control on it.
-            ddlZd.DataSource = dt;
+            // ddlZd_SelectedIndexChanged switches the operators and input control on it, so the
+            // members are set before the data source.
             ddlZd.DisplayMember = "Display";
             ddlZd.ValueMember = "Value";
+            ddlZd.DataSource = dt;
             // Setting the index raises the SelectedValueChanged handler, so the operator list and
             // the input control are ready before the user acts. An empty QueryDt makes this throw.
             ddlZd.SelectedIndex = 0;
@@ -203,7 +204,8 @@ namespace DalvoDor
             {
                 if (QueryDt.Columns[i].ColumnName != "序号")
                 {
-                    if (QueryDt.Columns[i].ColumnName == columnname && QueryDt.Columns[i].DataType.ToString() == "System.String")
+                    // Any type but a date or a number is counted only, as ddlZd treats it as text.
+                    if (QueryDt.Columns[i].ColumnName == columnname)
                     {
                         StrType = "str";
                     }
@@ -211,7 +213,7 @@ namespace DalvoDor
                     {
                         StrType = "date";
                     }
-                    if (QueryDt.Columns[i].ColumnName == columnname && QueryDt.Columns[i].DataType.ToString() == "System.Decimal")
+                    if (QueryDt.Columns[i].ColumnName == columnname && (QueryDt.Columns[i].DataType.ToString() == "System.Decimal" || QueryDt.Columns[i].DataType.ToString() == "System.Int32"))
                     {
                         StrType = "dec";
                     }
@@ -247,14 +249,14 @@ namespace DalvoDor
                 // it from the sort list too.
                 if (listBoxStort.Items.Count > 0)
                 {
-                    for (int i = 0; i < listBoxStort.Items.Count; i++)
+                    for (int i = listBoxStort.Items.Count - 1; i >= 0; i--)
                     {
                         if (listBoxStort.Items[i].ToString() == listBoxFz2.SelectedItem.ToString())
                         {
                             listBoxStort.Items.Remove(listBoxFz2.SelectedItem);
                         }
                     }
-                    
+                    AscDescIsVisble();
                 }
                 listBoxFz2.Items.Remove(listBoxFz2.SelectedItem);
             }
@@ -661,7 +663,11 @@ namespace DalvoDor
             {
                 // listBoxTjHidd holds the condition fragment for each visible condition at the
                 // same index. Remove the hidden one first, while SelectedIndex still points at the
-                // row being deleted.
+                // row being deleted. When the first goes, the next one loses its connector.
+                if (listBoxTj.SelectedIndex == 0 && listBoxTj.Items.Count > 1)
+                {
+                    listBoxTjHidd.Items[1] = listBoxTjHidd.Items[1].ToString().Substring(listBoxTjHidd.Items[1].ToString().IndexOf(' '));
+                }
                 listBoxTjHidd.Items.RemoveAt(listBoxTj.SelectedIndex);
                 listBoxTj.Items.Remove(listBoxTj.SelectedItem);
             }
@@ -769,6 +775,7 @@ namespace DalvoDor
             {
                 FZDYTJDisplay ccb = new FZDYTJDisplay(CustomDt);
                 ccb.ShowDialog();
+                ccb.Dispose();
             }
             else
             {
@@ -805,6 +812,7 @@ namespace DalvoDor
                     {
                         line = line + args[i].ToString() + sDefaultFGF;
                     }
+                    line = line + args[argslen - 1].ToString();
                     // The file is appended to, not overwritten, so exporting to an existing file
                     // adds a line at its end.
                     if (line != "") { File.AppendAllText(fileName, line + "\r\n"); }

@@ -70,22 +70,27 @@ namespace DalvoDor
         #region  SQL
         public static string GetSQL(string dwdm, string year, string zzlx, string type, string jsbh, string yxid)
         {
-            string wheresql = "select * from V_XSXX_BJ_DCL WITH(NOLOCK)  where VC_GZDW_BH=" + dwdm + "";
+            // Each value goes into the text as a quoted literal, with any quote in it doubled.
+            dwdm = (dwdm ?? "").Replace("'", "''");
+            year = (year ?? "").Replace("'", "''");
+            zzlx = (zzlx ?? "").Replace("'", "''");
+            yxid = (yxid ?? "").Replace("'", "''");
+            string wheresql = "select * from V_XSXX_BJ_DCL WITH(NOLOCK)  where VC_GZDW_BH='" + dwdm + "'";
             if (jsbh == "2")
             {
-                wheresql = "select * from V_XSXX_BJ_DCL WITH(NOLOCK)  where VC_GZDW_BH=" + dwdm + " and ( VC_YX_ID='" + yxid + "')";
+                wheresql = "select * from V_XSXX_BJ_DCL WITH(NOLOCK)  where VC_GZDW_BH='" + dwdm + "' and ( VC_YX_ID='" + yxid + "')";
             }
             switch (type)
             {
                 case "NDRD":
-                    wheresql = "select * from V_XSXX_BJ_DCL WITH(NOLOCK)  where ( VC_GZDW_BH=" + dwdm + " ) and PK_XSXX_GUID  NOT IN ( SELECT  PK_XSXX_GUID  FROM   BN_XSND_XX   WHERE   (VC_SZ_ND = " + year + ") )";
+                    wheresql = "select * from V_XSXX_BJ_DCL WITH(NOLOCK)  where ( VC_GZDW_BH='" + dwdm + "' ) and PK_XSXX_GUID  NOT IN ( SELECT  PK_XSXX_GUID  FROM   BN_XSND_XX   WHERE   (VC_SZ_ND = '" + year + "') )";
                     if (jsbh == "2")
                     {
-                        wheresql = "select * from V_XSXX_BJ_DCL WITH(NOLOCK)  where ( VC_GZDW_BH=" + dwdm + " ) and ( VC_YX_ID='" + yxid + "' or VC_YX_ID is null) and PK_XSXX_GUID  NOT IN ( SELECT  PK_XSXX_GUID  FROM   BN_XSND_XX   WHERE   (VC_SZ_ND = '" + year + "') )";
+                        wheresql = "select * from V_XSXX_BJ_DCL WITH(NOLOCK)  where ( VC_GZDW_BH='" + dwdm + "' ) and ( VC_YX_ID='" + yxid + "' or VC_YX_ID is null) and PK_XSXX_GUID  NOT IN ( SELECT  PK_XSXX_GUID  FROM   BN_XSND_XX   WHERE   (VC_SZ_ND = '" + year + "') )";
                     }
                     break;
                 case "ZZLX":
-                    wheresql = "select * from V_XSXX_BJ_DCL WITH(NOLOCK)  where ( VC_GZDW_BH=" + dwdm + " )  and ( VC_YX_ID='" + yxid + "' )    and not exists (select 1 FROM   dbo.V_ZZMX_XS   where (资助年度='" + year + "')  and (PK_XSXX_GUID=V_XSXX_BJ_DCL.PK_XSXX_GUID)  and (VC_ZZLX_DM='" + zzlx + "')  )";
+                    wheresql = "select * from V_XSXX_BJ_DCL WITH(NOLOCK)  where ( VC_GZDW_BH='" + dwdm + "' )  and ( VC_YX_ID='" + yxid + "' )    and not exists (select 1 FROM   dbo.V_ZZMX_XS   where (资助年度='" + year + "')  and (PK_XSXX_GUID=V_XSXX_BJ_DCL.PK_XSXX_GUID)  and (VC_ZZLX_DM='" + zzlx + "')  )";
                     break;
                 case "News":
                     wheresql = "select top 1 * from XT_XX_XX  where ( (VC_YDRY_ID is null) or (VC_YDRY_ID='') or  ( VC_YDRY_ID not like  '%" + year + "%') ) and (VC_ZT='1') and ( (VC_JSDW is null) or (VC_JSDW='') or  ( VC_JSDW  like  '%" + dwdm + "%') ) and ( (VC_JSRY_ID is null) or (VC_JSRY_ID='') or  ( VC_JSRY_ID  like  '%" + year + "%') ) order by D_FB_SJ desc ";
@@ -272,7 +277,7 @@ namespace DalvoDor
             //AppKey XML文件格式键值
             XmlDocument xDoc = new XmlDocument();
             if (!File.Exists(xmlPath))       //如果文件不存则创建
-                File.Create(xmlPath);
+                File.WriteAllText(xmlPath, "<configuration><appSettings></appSettings></configuration>");
             xDoc.Load(xmlPath);
             XmlElement xNode = (XmlElement)xDoc.SelectSingleNode("//appSettings").SelectSingleNode("//add[@key='" + AppKey + "']");
             if (xNode != null)
@@ -458,7 +463,7 @@ namespace DalvoDor
                     if (dr[colunmYear].ToString() == year && dr[columnZZLX].ToString() == zzlx_dm
                         && dr[columnYXID].ToString() == yxid)
                     {
-                        je = je + decimal.Parse(dr[columnSum].ToString());
+                        je = je + (dr[columnSum] == DBNull.Value ? 0 : decimal.Parse(dr[columnSum].ToString()));
                     }
                     
                 }
@@ -488,8 +493,8 @@ namespace DalvoDor
             {
                 if (row["VC_SJZZLX_DM"].ToString() == CategoryId && row["VC_SJZZLX_DM"].ToString() != "00000000-0000-0000-0000-000000000000")
                 {
-                    row["VC_ZZLX_MC"] = blank + row["VC_ZZLX_MC"].ToString();
-                    reDt.Rows.Add(row.ItemArray);
+                    DataRow newRow = reDt.Rows.Add(row.ItemArray);
+                    newRow["VC_ZZLX_MC"] = blank + row["VC_ZZLX_MC"].ToString();
                     BidnSubData(dt, row["VC_ZZLX_DM"].ToString(), "　" + blank + "--", reDt);
                 }
             }
@@ -728,7 +733,7 @@ namespace DalvoDor
             // 用一个16进制的颜色代码定义一个颜色
             string htmlColor = "#77aaff";          
             // 将16进制颜色代码转换为颜色
-            trueColor = Color.FromArgb(Convert.ToInt32(htmlColor.Replace("#", ""), 16));
+            trueColor = ColorTranslator.FromHtml(htmlColor);
             // 将一个颜色转换为html代码 
             Console.WriteLine(ColorTranslator.ToHtml(trueColor));
 

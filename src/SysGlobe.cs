@@ -202,7 +202,7 @@ namespace DalvoDor
             zh = zh % 11;
 
             // The check character is lower-case 'x' for remainder 2, which CheckCidInfo's
-            // lower-case pattern accepts.
+            // pattern accepts.
             return res + checkcode[zh];
 
 
@@ -361,10 +361,9 @@ namespace DalvoDor
             null,null,null,null,null,null,null,null
                     };
             double iSum = 0; 
-            // The pattern only accepts lower-case 'x', and the ToLower below comes after it, so an
-            // upper-case 'X' fails with "错误！". EditStringSFZ produces upper-case 'X', so its
-            // output does not pass here unchanged.
-            Regex rg = new Regex(@"^\d{17}(\d|x)$");
+            // The check character may be 'x' or 'X', as EditStringSFZ writes it; the ToLower below
+            // folds it.
+            Regex rg = new Regex(@"^\d{17}(\d|x|X)$");
             System.Text.RegularExpressions.Match mc = rg.Match(cid);
             if (!(mc.Success))
             {
@@ -955,8 +954,7 @@ namespace DalvoDor
             bool s_return = true;
             for (int i = 0; i < s.Length; i++)
             {
-                // Upper-case 'A' is also accepted alongside Chinese characters and '.'.
-                if (s[i] >= 10000 || s[i] == '.' || s[i] == 'A')
+                if (s[i] >= 10000 || s[i] == '.')
                 {
                     s_return = s_return && true;
                 }
@@ -965,9 +963,8 @@ namespace DalvoDor
                     s_return = s_return && false;
                 }
             }
-            // IndexOf never equals Length, so a trailing '.' is not caught. Only a leading '.' is.
-            // This method also shows a message box of its own.
-            if (s.IndexOf('.') == 0 || s.IndexOf('.') == s.Length)
+            // A leading or trailing '.' is refused. This method also shows a message box of its own.
+            if (s.IndexOf('.') == 0 || s.EndsWith("."))
             {
                 MessageBox.Show("姓名中的字符.的位置不符合规则!", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 s_return = false;

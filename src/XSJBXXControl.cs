@@ -222,15 +222,15 @@ namespace DalvoDor
                     if (dt.Columns.Contains(name))
                     {
                         // A bound code list has a message in its Tag and is matched by code value.
-                        // The yes/no boxes have an empty Tag, so the row must hold their index as
-                        // an integer string ("0" or "1"), or int.Parse throws.
+                        // The yes/no boxes have an empty Tag, and the row holds their index as an
+                        // integer string ("0" or "1"); an empty value selects index 0, "否".
                         if (((ComboBox)item).Tag.ToString() != "")
                         {
                             ((ComboBox)item).SelectedValue = row[name].ToString();
                         }
                         else
                         {
-                            ((ComboBox)item).SelectedIndex = int.Parse(row[name].ToString());
+                            ((ComboBox)item).SelectedIndex = row[name].ToString() == "" ? 0 : int.Parse(row[name].ToString());
                         }
                     }
                 }

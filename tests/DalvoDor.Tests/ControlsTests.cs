@@ -214,6 +214,10 @@ namespace DalvoDor.Tests
             Assert.Equal("1", info.VC_SF_DQ);
             Assert.Equal("是", info.VC_SF_DQ_MC);
             Assert.Equal("张大山!1970年!父亲!某厂!工人!良好", info.VC_JT_LXR1);
+            // A yes/no column left empty in the database reads as 否.
+            t.Rows.Add("李四", "2024002", "02", null, "");
+            panel.SetKjValue(t.Rows[1]);
+            Assert.Equal("0", panel.GetKjValue().VC_SF_DQ);
             panel.ClearKjValu();
             info = panel.GetKjValue();
             Assert.Equal("", info.VC_XS_MC);

@@ -215,5 +215,22 @@ namespace DalvoDor.Tests
             Assert.Equal("只有移除所有条件后，才能移除第一个条件！", message);
             Assert.Equal(0, left);
         }
+
+        [Fact]
+        public void ANumberColumnOfferedFirstGetsNumberOperators()
+        {
+            DataTable table = Ui.Students();
+            table.Columns["金额"].SetOrdinal(0);
+            Form host; DataGridView grid;
+            CNavigator nav = Ui.Host(table, out host, out grid);
+            Ui.Answer(f =>
+            {
+                Condition(f, false, "金额", 0, "1000");
+                ((Button)Ui.Find(f, "btnNext")).PerformClick();
+            }, null);
+            Ui.Call(nav, "btnQueryZh_Click");
+            host.Close();
+            Assert.Equal(new[] { "张三", "王五" }, table.DefaultView.Cast<DataRowView>().Select(r => (string)r["姓名"]));
+        }
     }
 }

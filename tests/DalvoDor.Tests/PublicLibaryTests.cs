@@ -13,14 +13,16 @@ namespace DalvoDor.Tests
         [Fact]
         public void BuildsTheDefaultQueryForTheUnit()
         {
-            Assert.Equal("select * from V_XSXX_BJ_DCL WITH(NOLOCK)  where VC_GZDW_BH=1001", PublicLibary.GetSQL("1001", "2024", "01", "", "1", "Y1"));
+            Assert.Equal("select * from V_XSXX_BJ_DCL WITH(NOLOCK)  where VC_GZDW_BH='1001'", PublicLibary.GetSQL("1001", "2024", "01", "", "1", "Y1"));
         }
 
         [Fact]
         public void EachTypeAndTheCollegeRole()
         {
             Assert.EndsWith("and ( VC_YX_ID='Y1')", PublicLibary.GetSQL("1001", "2024", "01", "", "2", "Y1"));
-            Assert.Contains("WHERE   (VC_SZ_ND = 2024)", PublicLibary.GetSQL("1001", "2024", "01", "NDRD", "1", "Y1"));
+            // A quote in a value stays inside its literal.
+            Assert.EndsWith("and ( VC_YX_ID='O''Neil')", PublicLibary.GetSQL("1001", "2024", "01", "", "2", "O'Neil"));
+            Assert.Contains("WHERE   (VC_SZ_ND = '2024')", PublicLibary.GetSQL("1001", "2024", "01", "NDRD", "1", "Y1"));
             string ndrd2 = PublicLibary.GetSQL("1001", "2024", "01", "NDRD", "2", "Y1");
             Assert.Contains("( VC_YX_ID='Y1' or VC_YX_ID is null)", ndrd2);
             Assert.Contains("(VC_SZ_ND = '2024')", ndrd2);
@@ -178,7 +180,10 @@ namespace DalvoDor.Tests
         [Fact]
         public void TypeTableIsIndentedByDepth()
         {
-            DataTable flat = PublicLibary.DataTableToNewTabale(Types());
+            DataTable types = Types();
+            PublicLibary.DataTableToNewTabale(types);
+            DataTable flat = PublicLibary.DataTableToNewTabale(types);
+            Assert.Equal("国家奖学金", types.Rows[1]["VC_ZZLX_MC"]);
             Assert.Equal(new[] { "奖学金", "　|---国家奖学金", "　　|-----一等", "助学金" }, flat.Rows.Cast<DataRow>().Select(r => (string)r["VC_ZZLX_MC"]));
         }
 
@@ -205,6 +210,10 @@ namespace DalvoDor.Tests
             PublicLibary.GetXmlFileValue(path, "server", ref value);
             Assert.Equal("db01", value);
             PublicLibary.GetXmlFileValue(path, "missing", ref value);
+            Assert.Equal("db01", value);
+            File.Delete(path);
+            // A missing file is created, and the value stays as it was.
+            PublicLibary.GetXmlFileValue(path, "server", ref value);
             Assert.Equal("db01", value);
             File.Delete(path);
         }

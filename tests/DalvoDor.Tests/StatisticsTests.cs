@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -72,6 +73,36 @@ namespace DalvoDor.Tests
             Assert.Equal(2, result.Rows.Count);
             Assert.Equal(new object[] { "2班", 2100m, 2 }, result.Rows[0].ItemArray);
             Assert.Equal(new object[] { "1班", 2200m, 2 }, result.Rows[1].ItemArray);
+        }
+
+        [Fact]
+        public void AnIntegerFieldOfferedFirstGetsNumberOperatorsAndASumAndTheFirstConditionCanGo()
+        {
+            DataTable table = Classes();
+            table.Columns.Add("年龄", typeof(int)).SetOrdinal(0);
+            for (int i = 0; i < table.Rows.Count; i++) table.Rows[i]["年龄"] = 20 + i;
+            Form host; DataGridView grid;
+            CNavigator nav = Ui.Host(table, out host, out grid);
+            DataTable result = null;
+            string firstOperator = null;
+            Ui.Answer(
+                f =>
+                {
+                    firstOperator = Ui.Find(f, "ddlLJGX").Text;
+                    ((ListBox)Ui.Find(f, "listBoxFz1")).SelectedItem = "班级";
+                    ((Button)Ui.Find(f, "btnFzAdd")).PerformClick();
+                    Aggregate(f, "年龄", "sum", "年龄和");
+                    Condition(f, 0, "姓名", 0, "张");
+                    Condition(f, 1, "金额", 0, "1400");
+                    ((ListBox)Ui.Find(f, "listBoxTj")).SelectedIndex = 0;
+                    ((Button)Ui.Find(f, "btnTjRemove")).PerformClick();
+                    ((Button)Ui.Find(f, "btnOk")).PerformClick();
+                },
+                display => result = (DataTable)((DataGridView)Ui.Find(display, "dgvResult")).DataSource);
+            Ui.Call(nav, "btnZdytj_Click");
+            host.Close();
+            Assert.Equal("大于", firstOperator);
+            Assert.Equal(new object[] { "2班", 22 }, result.Rows.Cast<DataRow>().Single().ItemArray);
         }
 
         [Fact]

@@ -29,6 +29,7 @@ namespace DalvoDor.Tests
             Assert.Equal("身份证号不正确！", SysGlobe.CheckCidInfo("110105200001011237", 1));
             Assert.Equal("yes", SysGlobe.CheckCidInfo("110105200001011237", 0));
             Assert.Equal("yes", SysGlobe.CheckCidInfo("11010519491231002x", 1));
+            Assert.Equal("yes", SysGlobe.CheckCidInfo("11010519491231002X", 1));
             Assert.Equal("身份证号错误,！", SysGlobe.ChcekCId("110105200001011237", true));
             Assert.Equal("yes", SysGlobe.ChcekCId("110105200001011237", false));
             Assert.Equal("15身份证号错误，必须为数字！", SysGlobe.ChcekCId("11010549010112a", true));

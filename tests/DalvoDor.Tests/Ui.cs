@@ -42,7 +42,8 @@ namespace DalvoDor.Tests
                 // Run outside the tick, so that a dialog the action opens is answered by the next tick.
                 f.BeginInvoke((MethodInvoker)delegate
                 {
-                    if (act != null) act(f);
+                    try { if (act != null) act(f); }
+                    catch (Exception ex) { failure = ex; }
                     if (!f.IsDisposed && f.Visible) f.Close();
                 });
             };
@@ -51,6 +52,9 @@ namespace DalvoDor.Tests
         }
 
         static Timer answering;
+
+        /// <summary>What an action threw; Call throws it again once the handler returns.</summary>
+        static Exception failure;
 
         /// <summary>Stops answering dialogs that Answer still expects.</summary>
         public static void StopAnswering()
@@ -72,7 +76,9 @@ namespace DalvoDor.Tests
 
         public static void Call(object o, string handler)
         {
+            failure = null;
             o.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, new object[] { o, EventArgs.Empty });
+            if (failure != null) throw new InvalidOperationException("A dialog's action failed.", failure);
         }
 
         public static Control Find(Control root, string name)
