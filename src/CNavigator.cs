@@ -94,8 +94,8 @@ namespace DalvoDor
         private bool _input2Visble = false;
         private string _mb1Name = "学生基本信息数据导入模板下载";
         private string _mb2Name = "家庭经济困难学生认定数据导入模板下载";
-        private string _intpu1Name = "学生基本信息数据导入";
-        private string _intpu2Name = "家庭经济困难学生认定数据导入";
+        private string _input1Name = "学生基本信息数据导入";
+        private string _input2Name = "家庭经济困难学生认定数据导入";
 
         #endregion
 
@@ -416,8 +416,8 @@ namespace DalvoDor
             // The combo text must be an existing column name. For column types not listed below,
             // such as Double or Boolean, kjcxlx and the operator list keep whatever the previously
             // selected column set.
-            string dt1 = dgv.Columns[ddlCxx.Text.ToString()].ValueType.ToString();
-            if (dt1 == "System.String")
+            string columnType = dgv.Columns[ddlCxx.Text.ToString()].ValueType.ToString();
+            if (columnType == "System.String")
             {
                 kjcxlx = "string";
                 this.ddlCxz.Text = "";
@@ -431,7 +431,7 @@ namespace DalvoDor
                 dateTimeZX.Visible = false;
                 ddlCxz.Visible = true;
             }
-            if (dt1 == "System.Decimal" || dt1 == "System.Int16" || dt1 == "System.Int32" || dt1 == "System.Int64")
+            if (columnType == "System.Decimal" || columnType == "System.Int16" || columnType == "System.Int32" || columnType == "System.Int64")
             {
                 kjcxlx = "decimal";
                 this.ddlCxz.Text = "";
@@ -444,7 +444,7 @@ namespace DalvoDor
                 dateTimeZX.Visible = false;
                 ddlCxz.Visible = true;
             }
-            if (dt1 == "System.DateTime")
+            if (columnType == "System.DateTime")
             {
                 kjcxlx = "datetime";
                 this.ddlCxz.Text = "";
@@ -1167,10 +1167,10 @@ namespace DalvoDor
         Description("数据导入1按钮文本！")]
         public string Input1Name
         {
-            get { return _intpu1Name; }
+            get { return _input1Name; }
             set
             {
-                _intpu1Name = value;
+                _input1Name = value;
             }
         }
         [Category("杂项--数据导入1"),
@@ -1193,10 +1193,10 @@ namespace DalvoDor
         Description("数据导入2按钮文本！")]
         public string Input2Name
         {
-            get { return _intpu2Name; }
+            get { return _input2Name; }
             set
             {
-                _intpu2Name = value;
+                _input2Name = value;
             }
         }
         [Category("杂项--数据导入2"),
@@ -1414,11 +1414,11 @@ namespace DalvoDor
             this.btnDataInput.Visible = _dataInputVisble;
 
             this.btnXsjbxxInput.Visible = _input1Visble;
-            this.btnXsjbxxInput.Text = _intpu1Name;
+            this.btnXsjbxxInput.Text = _input1Name;
             this.btnXsjbxxMB.Visible = _mb1Visble;
             this.btnXsjbxxMB.Text = _mb1Name;
             this.btnJtjjknxsInput.Visible = _input2Visble;
-            this.btnJtjjknxsInput.Text = _intpu2Name;
+            this.btnJtjjknxsInput.Text = _input2Name;
             this.btnJtjjknxsMB.Visible = _mb2Visble;
             this.btnJtjjknxsMB.Text = _mb2Name;
         }

@@ -20,7 +20,7 @@ namespace DalvoDor
         private Boolean _isReadonly;
         private Boolean _isborder;
         private MyEnum _controltype;        
-        private Boolean _isempety;        
+        private Boolean _isempty;        
         public System.Windows.Forms.TextBox txtChinaName;
 
         string _controlName = "";
@@ -137,12 +137,12 @@ namespace DalvoDor
         {
             get
             {
-                return _isempety;
+                return _isempty;
             }
 
             set
             {
-                _isempety = value;
+                _isempty = value;
             }
         }
 
@@ -213,27 +213,27 @@ namespace DalvoDor
             switch (_controltype)
             {
                 case MyEnum.电话号码:
-                    valid = SysGlobe.CheckTextBox(ref this.txtChinaName, _isempety, _controlName, txtChinaName.MaxLength, SysGlobe.CheckType.Tel, 2, txtChinaName,0,0,true);
+                    valid = SysGlobe.CheckTextBox(ref this.txtChinaName, _isempty, _controlName, txtChinaName.MaxLength, SysGlobe.CheckType.Tel, 2, txtChinaName,0,0,true);
                     break;
 
                 case MyEnum.电子信箱:
-                    valid = SysGlobe.CheckTextBox(ref this.txtChinaName, _isempety, _controlName, txtChinaName.MaxLength, SysGlobe.CheckType.Email, 2, txtChinaName, 0, 0, true);
+                    valid = SysGlobe.CheckTextBox(ref this.txtChinaName, _isempty, _controlName, txtChinaName.MaxLength, SysGlobe.CheckType.Email, 2, txtChinaName, 0, 0, true);
                     break;
                 // The temporary ID card differs from the ID card only in the last argument, false
                 // instead of true.
                 case MyEnum.临时身份证:
-                    valid = SysGlobe.CheckTextBox(ref this.txtChinaName, _isempety, _controlName, txtChinaName.MaxLength, SysGlobe.CheckType.Cid, 2, txtChinaName, 0, 0, false);
+                    valid = SysGlobe.CheckTextBox(ref this.txtChinaName, _isempty, _controlName, txtChinaName.MaxLength, SysGlobe.CheckType.Cid, 2, txtChinaName, 0, 0, false);
                     break;
                 case MyEnum.身份证:
-                    valid = SysGlobe.CheckTextBox(ref this.txtChinaName, _isempety, _controlName, txtChinaName.MaxLength, SysGlobe.CheckType.Cid, 2, txtChinaName, 0, 0, true);
+                    valid = SysGlobe.CheckTextBox(ref this.txtChinaName, _isempty, _controlName, txtChinaName.MaxLength, SysGlobe.CheckType.Cid, 2, txtChinaName, 0, 0, true);
                     break;
 
                 case MyEnum.数字:
-                    valid = SysGlobe.CheckTextBox(ref this.txtChinaName, _isempety, _controlName, txtChinaName.MaxLength, SysGlobe.CheckType.Num, 2, txtChinaName, 0, 0, true);
+                    valid = SysGlobe.CheckTextBox(ref this.txtChinaName, _isempty, _controlName, txtChinaName.MaxLength, SysGlobe.CheckType.Num, 2, txtChinaName, 0, 0, true);
                     break;
 
                 case MyEnum.邮政编码:
-                    valid = SysGlobe.CheckTextBox(ref this.txtChinaName, _isempety, _controlName, txtChinaName.MaxLength, SysGlobe.CheckType.Num, 2, txtChinaName, 0, 0, true);
+                    valid = SysGlobe.CheckTextBox(ref this.txtChinaName, _isempty, _controlName, txtChinaName.MaxLength, SysGlobe.CheckType.Num, 2, txtChinaName, 0, 0, true);
                     // The length check runs after the numeric check and regardless of its result,
                     // so an invalid entry can raise two messages. Empty text skips this check,
                     // leaving emptiness to the IsEmpty rule; "12345" fails, "100000" passes.
@@ -246,21 +246,21 @@ namespace DalvoDor
                     break;
 
                 case MyEnum.中文:
-                    valid = SysGlobe.CheckTextBox(ref this.txtChinaName, _isempety, _controlName, txtChinaName.MaxLength, SysGlobe.CheckType.Chinese, 2, txtChinaName, 0, 0, true);
+                    valid = SysGlobe.CheckTextBox(ref this.txtChinaName, _isempty, _controlName, txtChinaName.MaxLength, SysGlobe.CheckType.Chinese, 2, txtChinaName, 0, 0, true);
                     break;
 
                 case MyEnum.金额:
                     // Money is the only type passing nonzero 5 and 2 to CheckTextBox; every other
                     // type passes 0, 0.
-                    valid = SysGlobe.CheckTextBox(ref this.txtChinaName, _isempety, _controlName, txtChinaName.MaxLength, SysGlobe.CheckType.Money, 2, txtChinaName, 5, 2, true);
+                    valid = SysGlobe.CheckTextBox(ref this.txtChinaName, _isempty, _controlName, txtChinaName.MaxLength, SysGlobe.CheckType.Money, 2, txtChinaName, 5, 2, true);
                     break;
 
                 case MyEnum.英文:
-                    valid = SysGlobe.CheckTextBox(ref this.txtChinaName, _isempety, _controlName, txtChinaName.MaxLength, SysGlobe.CheckType.Eng, 2, txtChinaName, 0, 0, true);
+                    valid = SysGlobe.CheckTextBox(ref this.txtChinaName, _isempty, _controlName, txtChinaName.MaxLength, SysGlobe.CheckType.Eng, 2, txtChinaName, 0, 0, true);
                     break;
 
                 case MyEnum.普通文本框:
-                    valid = SysGlobe.CheckTextBox(ref this.txtChinaName, _isempety, _controlName, txtChinaName.MaxLength, SysGlobe.CheckType.Null, 2, txtChinaName, 0, 0, true);
+                    valid = SysGlobe.CheckTextBox(ref this.txtChinaName, _isempty, _controlName, txtChinaName.MaxLength, SysGlobe.CheckType.Null, 2, txtChinaName, 0, 0, true);
                     break;
 
                 // Any type not listed leaves valid at true, so such a control always passes.

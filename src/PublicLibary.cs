@@ -392,7 +392,7 @@ namespace DalvoDor
                             buildsNode(dtZzlx, dtZzdj, tn, isDj);
                             if (isDj)
                             {
-                                buidZzdj(dtZzdj, tn);
+                                buildZzdj(dtZzdj, tn);
                             }
                         }
                     }
@@ -404,7 +404,7 @@ namespace DalvoDor
                             buildsNode(dtZzlx, dtZzdj, tn, isDj);
                             if (isDj)
                             {
-                                buidZzdj(dtZzdj, tn);
+                                buildZzdj(dtZzdj, tn);
                             }
                         }
                     }
@@ -429,13 +429,13 @@ namespace DalvoDor
                     buildsNode(dtZzlx, dtZzdj, Nsubs, isDj);
                     if (isDj)
                     {
-                        buidZzdj(dtZzdj, Nsubs);
+                        buildZzdj(dtZzdj, Nsubs);
                     }
                 }
             }
         }
 
-        private static void buidZzdj(DataTable dtZzdj, TreeNode Node1)
+        private static void buildZzdj(DataTable dtZzdj, TreeNode Node1)
         {
             if (dtZzdj != null && dtZzdj.Rows.Count > 0)
             {
@@ -480,14 +480,14 @@ namespace DalvoDor
                 if (row0["VC_SJZZLX_DM"].ToString() == "00000000-0000-0000-0000-000000000000" && row0["VC_ZT"].ToString() == "0")
                 {
                     reDt.Rows.Add(row0.ItemArray);
-                    BidnSubData(dt, row0["VC_ZZLX_DM"].ToString(), "　|---", reDt);
+                    BindSubData(dt, row0["VC_ZZLX_DM"].ToString(), "　|---", reDt);
                 }
             }
             return reDt;
         }
 
         /// 绑定树
-        private static void BidnSubData(DataTable dt, string CategoryId, string blank, DataTable reDt)
+        private static void BindSubData(DataTable dt, string CategoryId, string blank, DataTable reDt)
         {
             foreach (DataRow row in dt.Rows)
             {
@@ -495,7 +495,7 @@ namespace DalvoDor
                 {
                     DataRow newRow = reDt.Rows.Add(row.ItemArray);
                     newRow["VC_ZZLX_MC"] = blank + row["VC_ZZLX_MC"].ToString();
-                    BidnSubData(dt, row["VC_ZZLX_DM"].ToString(), "　" + blank + "--", reDt);
+                    BindSubData(dt, row["VC_ZZLX_DM"].ToString(), "　" + blank + "--", reDt);
                 }
             }
         }
