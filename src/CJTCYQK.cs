@@ -29,7 +29,7 @@ namespace DalvoDor
                 foreach (string ss in Yxsgxs)
                 {
                     DataRow dr1 = dtYxsgx.NewRow();
-                    dr1[0] = ss.ToString();
+                    dr1[0] = ss;
                     dtYxsgx.Rows.Add(dr1.ItemArray);
                 }
             }
@@ -45,7 +45,7 @@ namespace DalvoDor
                 foreach (string ss in Jkzks)
                 {
                     DataRow dr2 = dtJkzk.NewRow();
-                    dr2[0] = ss.ToString();
+                    dr2[0] = ss;
                     dtJkzk.Rows.Add(dr2.ItemArray);
                 }
             }
@@ -82,16 +82,16 @@ namespace DalvoDor
                 string[] svalu = valu.Split('!');
                 if (svalu.Length > 0)
                 {
-                    ccXM.txtChinaName.Text = svalu[0].ToString();
+                    ccXM.txtChinaName.Text = svalu[0];
                 }
-                if (svalu.Length > 1 && !string.IsNullOrEmpty(svalu[1].ToString()))
+                if (svalu.Length > 1 && !string.IsNullOrEmpty(svalu[1]))
                 {
                     int nlo;
                     int nlt = DateTime.Now.Year;
                     // Turns the stored birth year back into an age against the current year, so
                     // the shown age grows each year. It throws if the field without 年 is not a
                     // whole number.
-                    nlo = nlt - int.Parse(svalu[1].ToString().Replace("年", ""));
+                    nlo = nlt - int.Parse(svalu[1].Replace("年", ""));
                     ccNL.txtChinaName.Text = nlo.ToString();
                 }
                 if (svalu.Length > 2)
@@ -100,28 +100,28 @@ namespace DalvoDor
                     // combo keeps its previous selection.
                     foreach (DataRow dr in dtYxsgx.Rows)
                     {
-                        if (dr[0].ToString() == svalu[2].ToString())
+                        if (dr[0].ToString() == svalu[2])
                         {
-                            ddlYxsgx.SelectedValue = svalu[2].ToString();
+                            ddlYxsgx.SelectedValue = svalu[2];
                             break;
                         }
                     }
                 }
                 if (svalu.Length > 3)
                 {
-                    ccGzdw.txtChinaName.Text = svalu[3].ToString();
+                    ccGzdw.txtChinaName.Text = svalu[3];
                 }
                 if (svalu.Length > 4)
                 {
-                    ccZY.txtChinaName.Text = svalu[4].ToString();
+                    ccZY.txtChinaName.Text = svalu[4];
                 }
                 if (svalu.Length > 5)
                 {
                     foreach (DataRow dr in dtJkzk.Rows)
                     {
-                        if (dr[0].ToString() == svalu[5].ToString())
+                        if (dr[0].ToString() == svalu[5])
                         {
-                            ddlCJkzk.SelectedValue = svalu[5].ToString();
+                            ddlCJkzk.SelectedValue = svalu[5];
                             break;
                         }
                     }

@@ -258,7 +258,7 @@ namespace DalvoDor
             // form.
             if (this.ParentForm.Parent != null)
             {
-                if (this.ParentForm.Parent.GetType().FullName.ToString() == "System.Windows.Forms.TabPage")
+                if (this.ParentForm.Parent.GetType().FullName == "System.Windows.Forms.TabPage")
                 {
                     TabControl tc = new TabControl();
                     tc = (System.Windows.Forms.TabControl)this.ParentForm.Parent.Parent;
@@ -395,7 +395,7 @@ namespace DalvoDor
             {
                 if (dgv.Columns[i].Name!="序号" && dgv.Columns[i].Visible)
                 {
-                    ddlCxx.Items.Add(dgv.Columns[i].Name.ToString());
+                    ddlCxx.Items.Add(dgv.Columns[i].Name);
                 }
             }
             if (ddlCxx.Items.Count > 0)
@@ -416,7 +416,7 @@ namespace DalvoDor
             // The combo text must be an existing column name. For column types not listed below,
             // such as Double or Boolean, kjcxlx and the operator list keep whatever the previously
             // selected column set.
-            string columnType = dgv.Columns[ddlCxx.Text.ToString()].ValueType.ToString();
+            string columnType = dgv.Columns[ddlCxx.Text].ValueType.ToString();
             if (columnType == "System.String")
             {
                 kjcxlx = "string";
@@ -466,7 +466,7 @@ namespace DalvoDor
         {
             try
             {
-                string tj = ddlCxz.Text.ToString();
+                string tj = ddlCxz.Text;
 
                 // An empty value, or the date picker being shown instead of the text box, falls
                 // through to the date branch or to the "enter a value" prompt.
@@ -478,16 +478,16 @@ namespace DalvoDor
                         {
                             // Single quotes are doubled for the filter literal. For example,
                             // O'Neil becomes 'O''Neil'.
-                            this.dt.DefaultView.RowFilter = ddlCxx.SelectedItem.ToString() + " = '" + this.ddlCxz.Text.ToString().Replace("'", "''") + "'";
+                            this.dt.DefaultView.RowFilter = ddlCxx.SelectedItem.ToString() + " = '" + this.ddlCxz.Text.Replace("'", "''") + "'";
                         }
                         else if (ddlCxcz.SelectedIndex == 0)
                         {
                             // For example, typing 张 gives: column like '%张%'.
-                            dt.DefaultView.RowFilter = ddlCxx.SelectedItem.ToString() + " like '%" + this.ddlCxz.Text.ToString().Replace("'", "''") + "%'";
+                            dt.DefaultView.RowFilter = ddlCxx.SelectedItem.ToString() + " like '%" + this.ddlCxz.Text.Replace("'", "''") + "%'";
                         }
                         else
                         {
-                            dt.DefaultView.RowFilter = ddlCxx.SelectedItem.ToString() + " not like '%" + this.ddlCxz.Text.ToString().Replace("'", "''") + "%'";
+                            dt.DefaultView.RowFilter = ddlCxx.SelectedItem.ToString() + " not like '%" + this.ddlCxz.Text.Replace("'", "''") + "%'";
                         }
                     }
                     if (kjcxlx == "decimal")
@@ -495,7 +495,7 @@ namespace DalvoDor
                         // The value is checked before it is inserted. The comparison literal is
                         // quoted, for example 金额 > '100', and DataView converts the literal to the
                         // column's type.
-                        if (!SysGlobe.IsNum(ddlCxz.Text.ToString()))
+                        if (!SysGlobe.IsNum(ddlCxz.Text))
                         {
                             MessageBox.Show(ddlCxx.SelectedItem.ToString() + "只能输入数字！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             this.ddlCxz.Focus();
@@ -503,15 +503,15 @@ namespace DalvoDor
                         }
                         if (ddlCxcz.SelectedIndex == 0)
                         {
-                            this.dt.DefaultView.RowFilter = ddlCxx.SelectedItem.ToString() + " > '" + this.ddlCxz.Text.ToString() + "'";
+                            this.dt.DefaultView.RowFilter = ddlCxx.SelectedItem.ToString() + " > '" + this.ddlCxz.Text + "'";
                         }
                         else if (ddlCxcz.SelectedIndex == 1)
                         {
-                            dt.DefaultView.RowFilter = ddlCxx.SelectedItem.ToString() + " <'" + this.ddlCxz.Text.ToString() + "'";
+                            dt.DefaultView.RowFilter = ddlCxx.SelectedItem.ToString() + " <'" + this.ddlCxz.Text + "'";
                         }
                         else
                         {
-                            this.dt.DefaultView.RowFilter = ddlCxx.SelectedItem.ToString() + " ='" + this.ddlCxz.Text.ToString() + "'";
+                            this.dt.DefaultView.RowFilter = ddlCxx.SelectedItem.ToString() + " ='" + this.ddlCxz.Text + "'";
                         }
                     }
                 }
@@ -526,15 +526,15 @@ namespace DalvoDor
                                 // ToShortDateString follows the current culture. The filter
                                 // compares against midnight of the picked day, so "=" matches only
                                 // values with no time part.
-                                this.dt.DefaultView.RowFilter = ddlCxx.SelectedItem.ToString() + " > '" + this.dateTimeZX.Value.ToShortDateString().ToString() + "'";
+                                this.dt.DefaultView.RowFilter = ddlCxx.SelectedItem.ToString() + " > '" + this.dateTimeZX.Value.ToShortDateString() + "'";
                             }
                             else if (ddlCxcz.SelectedIndex == 1)
                             {
-                                dt.DefaultView.RowFilter = ddlCxx.SelectedItem.ToString() + " <'" + this.dateTimeZX.Value.ToShortDateString().ToString() + "'";
+                                dt.DefaultView.RowFilter = ddlCxx.SelectedItem.ToString() + " <'" + this.dateTimeZX.Value.ToShortDateString() + "'";
                             }
                             else
                             {
-                                this.dt.DefaultView.RowFilter = ddlCxx.SelectedItem.ToString() + " ='" + this.dateTimeZX.Value.ToShortDateString().ToString() + "'";
+                                this.dt.DefaultView.RowFilter = ddlCxx.SelectedItem.ToString() + " ='" + this.dateTimeZX.Value.ToShortDateString() + "'";
                             }
                         }
                     }

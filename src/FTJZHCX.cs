@@ -167,56 +167,56 @@ namespace DalvoDor
                     if (this.ddlLJGX.SelectedValue.ToString() == "like")
                     {
                         this.dataGridTj.Rows[0].Cells[0].Value = 1;
-                        this.dataGridTj.Rows[0].Cells[1].Value = this.ddlZd.Text.ToString();
-                        this.dataGridTj.Rows[0].Cells[2].Value = this.ddlLJGX.Text.ToString();
-                        this.dataGridTj.Rows[0].Cells[3].Value = this.txtZDNR.Text.ToString();
+                        this.dataGridTj.Rows[0].Cells[1].Value = this.ddlZd.Text;
+                        this.dataGridTj.Rows[0].Cells[2].Value = this.ddlLJGX.Text;
+                        this.dataGridTj.Rows[0].Cells[3].Value = this.txtZDNR.Text;
                         this.dataGridTj.Rows[0].Cells[4].Value = "";
                         // like values are wrapped as '%text%' so the filter matches the text
                         // anywhere in the column. The column name is the combo's display text,
                         // which is the DataTable column name itself.
-                        this.lbValue.Items.Add(" " + this.ddlZd.Text.ToString() + " " + this.ddlLJGX.SelectedValue.ToString() + " '%" + this.txtZDNR.Text.ToString() + "%'");
+                        this.lbValue.Items.Add(" " + this.ddlZd.Text + " " + this.ddlLJGX.SelectedValue.ToString() + " '%" + this.txtZDNR.Text + "%'");
 
                     }
                     else if (this.ddlLJGX.SelectedValue.ToString() == "=")
                     {
                         this.dataGridTj.Rows[0].Cells[0].Value = 1;
-                        this.dataGridTj.Rows[0].Cells[1].Value = this.ddlZd.Text.ToString();
-                        this.dataGridTj.Rows[0].Cells[2].Value = this.ddlLJGX.Text.ToString();
+                        this.dataGridTj.Rows[0].Cells[1].Value = this.ddlZd.Text;
+                        this.dataGridTj.Rows[0].Cells[2].Value = this.ddlLJGX.Text;
                         if (this.ddlTime.Visible)
                         {
                             this.dataGridTj.Rows[0].Cells[3].Value = this.ddlTime.Value.ToShortDateString();
                             // Dates are written as quoted short-date strings; the result depends
                             // on the current culture's short date format being one the row filter
                             // can parse.
-                            this.lbValue.Items.Add(" " + this.ddlZd.Text.ToString() + " " + this.ddlLJGX.SelectedValue.ToString() + " '" + this.ddlTime.Value.ToShortDateString() + "'");
+                            this.lbValue.Items.Add(" " + this.ddlZd.Text + " " + this.ddlLJGX.SelectedValue.ToString() + " '" + this.ddlTime.Value.ToShortDateString() + "'");
                         }
                         else
                         {
-                            this.dataGridTj.Rows[0].Cells[3].Value = this.txtZDNR.Text.ToString();
-                            this.lbValue.Items.Add(" " + this.ddlZd.Text.ToString() + " " + this.ddlLJGX.SelectedValue.ToString() + " '" + this.txtZDNR.Text.ToString() + "'");
+                            this.dataGridTj.Rows[0].Cells[3].Value = this.txtZDNR.Text;
+                            this.lbValue.Items.Add(" " + this.ddlZd.Text + " " + this.ddlLJGX.SelectedValue.ToString() + " '" + this.txtZDNR.Text + "'");
                         }
                         this.dataGridTj.Rows[0].Cells[4].Value = "";
                     }
                     else if (this.ddlZd.SelectedValue.ToString() == "System.DateTime")
                     {
                         this.dataGridTj.Rows[0].Cells[0].Value = 1;
-                        this.dataGridTj.Rows[0].Cells[1].Value = this.ddlZd.Text.ToString();
-                        this.dataGridTj.Rows[0].Cells[2].Value = this.ddlLJGX.Text.ToString();
-                        this.dataGridTj.Rows[0].Cells[3].Value = this.ddlTime.Value.ToShortDateString().ToString();
+                        this.dataGridTj.Rows[0].Cells[1].Value = this.ddlZd.Text;
+                        this.dataGridTj.Rows[0].Cells[2].Value = this.ddlLJGX.Text;
+                        this.dataGridTj.Rows[0].Cells[3].Value = this.ddlTime.Value.ToShortDateString();
                         this.dataGridTj.Rows[0].Cells[4].Value = "";
-                        this.lbValue.Items.Add(" " + this.ddlZd.Text.ToString() + " " + this.ddlLJGX.SelectedValue.ToString() + " '" + this.ddlTime.Value.ToShortDateString().ToString() + "' ");
+                        this.lbValue.Items.Add(" " + this.ddlZd.Text + " " + this.ddlLJGX.SelectedValue.ToString() + " '" + this.ddlTime.Value.ToShortDateString() + "' ");
 
                     }
                     else
                     {
                         this.dataGridTj.Rows[0].Cells[0].Value = 1;
-                        this.dataGridTj.Rows[0].Cells[1].Value = this.ddlZd.Text.ToString();
-                        this.dataGridTj.Rows[0].Cells[2].Value = this.ddlLJGX.Text.ToString();
-                        this.dataGridTj.Rows[0].Cells[3].Value = this.txtZDNR.Text.ToString();
+                        this.dataGridTj.Rows[0].Cells[1].Value = this.ddlZd.Text;
+                        this.dataGridTj.Rows[0].Cells[2].Value = this.ddlLJGX.Text;
+                        this.dataGridTj.Rows[0].Cells[3].Value = this.txtZDNR.Text;
                         this.dataGridTj.Rows[0].Cells[4].Value = "";
                         // This branch writes the value unquoted, which only suits numeric columns;
                         // text or date values would need quotes here.
-                        this.lbValue.Items.Add(" " + this.ddlZd.Text.ToString() + " " + this.ddlLJGX.SelectedValue.ToString() + " " + this.txtZDNR.Text.ToString() + " ");
+                        this.lbValue.Items.Add(" " + this.ddlZd.Text + " " + this.ddlLJGX.SelectedValue.ToString() + " " + this.txtZDNR.Text + " ");
                     }
                 }
                 else
@@ -231,90 +231,90 @@ namespace DalvoDor
                     {
                         if (this.ddlLJGX.SelectedValue.ToString() == "like")
                         {
-                            this.dataGridTj.Rows[j - 1].Cells[1].Value = this.ddlZd.Text.ToString();
-                            this.dataGridTj.Rows[j - 1].Cells[2].Value = this.ddlLJGX.Text.ToString();
-                            this.dataGridTj.Rows[j - 1].Cells[3].Value = this.txtZDNR.Text.ToString();
-                            this.dataGridTj.Rows[j - 1].Cells[4].Value = this.rbAnd.Text.ToString();
-                            this.lbValue.Items.Add(" and " + this.ddlZd.Text.ToString() + " " + this.ddlLJGX.SelectedValue.ToString() + " '%" + this.txtZDNR.Text.ToString() + "%'");
+                            this.dataGridTj.Rows[j - 1].Cells[1].Value = this.ddlZd.Text;
+                            this.dataGridTj.Rows[j - 1].Cells[2].Value = this.ddlLJGX.Text;
+                            this.dataGridTj.Rows[j - 1].Cells[3].Value = this.txtZDNR.Text;
+                            this.dataGridTj.Rows[j - 1].Cells[4].Value = this.rbAnd.Text;
+                            this.lbValue.Items.Add(" and " + this.ddlZd.Text + " " + this.ddlLJGX.SelectedValue.ToString() + " '%" + this.txtZDNR.Text + "%'");
                         }
                         else if (this.ddlLJGX.SelectedValue.ToString() == "=")
                         {
-                            this.dataGridTj.Rows[j - 1].Cells[1].Value = this.ddlZd.Text.ToString();
-                            this.dataGridTj.Rows[j - 1].Cells[2].Value = this.ddlLJGX.Text.ToString();
+                            this.dataGridTj.Rows[j - 1].Cells[1].Value = this.ddlZd.Text;
+                            this.dataGridTj.Rows[j - 1].Cells[2].Value = this.ddlLJGX.Text;
                             if (this.ddlTime.Visible)
                             {
-                                this.dataGridTj.Rows[j - 1].Cells[3].Value = this.ddlTime.Value.ToShortDateString().ToString();
-                                this.lbValue.Items.Add(" and " + this.ddlZd.Text.ToString() + " " + this.ddlLJGX.SelectedValue.ToString() + " '" + this.ddlTime.Value.ToShortDateString().ToString() + "'");
+                                this.dataGridTj.Rows[j - 1].Cells[3].Value = this.ddlTime.Value.ToShortDateString();
+                                this.lbValue.Items.Add(" and " + this.ddlZd.Text + " " + this.ddlLJGX.SelectedValue.ToString() + " '" + this.ddlTime.Value.ToShortDateString() + "'");
 
                             }
                             else
                             {
-                                this.dataGridTj.Rows[j - 1].Cells[3].Value = this.txtZDNR.Text.ToString();
-                                this.lbValue.Items.Add(" and " + this.ddlZd.Text.ToString() + " " + this.ddlLJGX.SelectedValue.ToString() + " '" + this.txtZDNR.Text.ToString() + "'");
+                                this.dataGridTj.Rows[j - 1].Cells[3].Value = this.txtZDNR.Text;
+                                this.lbValue.Items.Add(" and " + this.ddlZd.Text + " " + this.ddlLJGX.SelectedValue.ToString() + " '" + this.txtZDNR.Text + "'");
                             }
-                            this.dataGridTj.Rows[j - 1].Cells[4].Value = this.rbAnd.Text.ToString();
+                            this.dataGridTj.Rows[j - 1].Cells[4].Value = this.rbAnd.Text;
 
                         }
                         else if (this.ddlZd.SelectedValue.ToString() == "System.DateTime")
                         {
-                            this.dataGridTj.Rows[j - 1].Cells[1].Value = this.ddlZd.Text.ToString();
-                            this.dataGridTj.Rows[j - 1].Cells[2].Value = this.ddlLJGX.Text.ToString();
-                            this.dataGridTj.Rows[j - 1].Cells[3].Value = this.ddlTime.Value.ToShortDateString().ToString();
-                            this.dataGridTj.Rows[j - 1].Cells[4].Value = this.rbAnd.Text.ToString();
-                            this.lbValue.Items.Add("  and " + this.ddlZd.Text.ToString() + " " + this.ddlLJGX.SelectedValue.ToString() + " '" + this.ddlTime.Value.ToShortDateString().ToString() + "' ");
+                            this.dataGridTj.Rows[j - 1].Cells[1].Value = this.ddlZd.Text;
+                            this.dataGridTj.Rows[j - 1].Cells[2].Value = this.ddlLJGX.Text;
+                            this.dataGridTj.Rows[j - 1].Cells[3].Value = this.ddlTime.Value.ToShortDateString();
+                            this.dataGridTj.Rows[j - 1].Cells[4].Value = this.rbAnd.Text;
+                            this.lbValue.Items.Add("  and " + this.ddlZd.Text + " " + this.ddlLJGX.SelectedValue.ToString() + " '" + this.ddlTime.Value.ToShortDateString() + "' ");
 
                         }
                         else
                         {
-                            this.dataGridTj.Rows[j - 1].Cells[1].Value = this.ddlZd.Text.ToString();
-                            this.dataGridTj.Rows[j - 1].Cells[2].Value = this.ddlLJGX.Text.ToString();
-                            this.dataGridTj.Rows[j - 1].Cells[3].Value = this.txtZDNR.Text.ToString();
-                            this.dataGridTj.Rows[j - 1].Cells[4].Value = this.rbAnd.Text.ToString();
-                            this.lbValue.Items.Add(" and " + this.ddlZd.Text.ToString() + " " + this.ddlLJGX.SelectedValue.ToString() + " " + this.txtZDNR.Text.ToString() + "");
+                            this.dataGridTj.Rows[j - 1].Cells[1].Value = this.ddlZd.Text;
+                            this.dataGridTj.Rows[j - 1].Cells[2].Value = this.ddlLJGX.Text;
+                            this.dataGridTj.Rows[j - 1].Cells[3].Value = this.txtZDNR.Text;
+                            this.dataGridTj.Rows[j - 1].Cells[4].Value = this.rbAnd.Text;
+                            this.lbValue.Items.Add(" and " + this.ddlZd.Text + " " + this.ddlLJGX.SelectedValue.ToString() + " " + this.txtZDNR.Text + "");
                         }
                     }
                     else
                     {
                         if (this.ddlLJGX.SelectedValue.ToString() == "like")
                         {
-                            this.dataGridTj.Rows[j - 1].Cells[1].Value = this.ddlZd.Text.ToString();
-                            this.dataGridTj.Rows[j - 1].Cells[2].Value = this.ddlLJGX.Text.ToString();
-                            this.dataGridTj.Rows[j - 1].Cells[3].Value = this.txtZDNR.Text.ToString();
-                            this.dataGridTj.Rows[j - 1].Cells[4].Value = this.rbOr.Text.ToString();
-                            this.lbValue.Items.Add(" or " + this.ddlZd.Text.ToString() + " " + this.ddlLJGX.SelectedValue.ToString() + " '%" + this.txtZDNR.Text.ToString() + "%'");
+                            this.dataGridTj.Rows[j - 1].Cells[1].Value = this.ddlZd.Text;
+                            this.dataGridTj.Rows[j - 1].Cells[2].Value = this.ddlLJGX.Text;
+                            this.dataGridTj.Rows[j - 1].Cells[3].Value = this.txtZDNR.Text;
+                            this.dataGridTj.Rows[j - 1].Cells[4].Value = this.rbOr.Text;
+                            this.lbValue.Items.Add(" or " + this.ddlZd.Text + " " + this.ddlLJGX.SelectedValue.ToString() + " '%" + this.txtZDNR.Text + "%'");
                         }
                         else if (this.ddlLJGX.SelectedValue.ToString() == "=")
                         {
-                            this.dataGridTj.Rows[j - 1].Cells[1].Value = this.ddlZd.Text.ToString();
-                            this.dataGridTj.Rows[j - 1].Cells[2].Value = this.ddlLJGX.Text.ToString();
+                            this.dataGridTj.Rows[j - 1].Cells[1].Value = this.ddlZd.Text;
+                            this.dataGridTj.Rows[j - 1].Cells[2].Value = this.ddlLJGX.Text;
                             if (this.ddlTime.Visible)
                             {
-                                this.dataGridTj.Rows[j - 1].Cells[3].Value = this.ddlTime.Value.ToShortDateString().ToString();
-                                this.dataGridTj.Rows[j - 1].Cells[4].Value = this.rbOr.Text.ToString();
-                                this.lbValue.Items.Add(" or " + this.ddlZd.Text.ToString() + " " + this.ddlLJGX.SelectedValue.ToString() + " '" + this.ddlTime.Value.ToShortDateString().ToString() + "'");
+                                this.dataGridTj.Rows[j - 1].Cells[3].Value = this.ddlTime.Value.ToShortDateString();
+                                this.dataGridTj.Rows[j - 1].Cells[4].Value = this.rbOr.Text;
+                                this.lbValue.Items.Add(" or " + this.ddlZd.Text + " " + this.ddlLJGX.SelectedValue.ToString() + " '" + this.ddlTime.Value.ToShortDateString() + "'");
                             }
                             else
                             {
-                                this.dataGridTj.Rows[j - 1].Cells[3].Value = this.txtZDNR.Text.ToString();
-                                this.dataGridTj.Rows[j - 1].Cells[4].Value = this.rbOr.Text.ToString();
-                                this.lbValue.Items.Add(" or " + this.ddlZd.Text.ToString() + " " + this.ddlLJGX.SelectedValue.ToString() + " '" + this.txtZDNR.Text.ToString() + "'");
+                                this.dataGridTj.Rows[j - 1].Cells[3].Value = this.txtZDNR.Text;
+                                this.dataGridTj.Rows[j - 1].Cells[4].Value = this.rbOr.Text;
+                                this.lbValue.Items.Add(" or " + this.ddlZd.Text + " " + this.ddlLJGX.SelectedValue.ToString() + " '" + this.txtZDNR.Text + "'");
                             }
                         }
                         else if (this.ddlZd.SelectedValue.ToString() == "System.DateTime")
                         {
-                            this.dataGridTj.Rows[j - 1].Cells[1].Value = this.ddlZd.Text.ToString();
-                            this.dataGridTj.Rows[j - 1].Cells[2].Value = this.ddlLJGX.Text.ToString();
-                            this.dataGridTj.Rows[j - 1].Cells[3].Value = this.ddlTime.Value.ToShortDateString().ToString();
-                            this.dataGridTj.Rows[j - 1].Cells[4].Value = this.rbOr.Text.ToString();
-                            this.lbValue.Items.Add(" or " + this.ddlZd.Text.ToString() + " " + this.ddlLJGX.SelectedValue.ToString() + " '" + this.ddlTime.Value.ToShortDateString().ToString() + "' ");
+                            this.dataGridTj.Rows[j - 1].Cells[1].Value = this.ddlZd.Text;
+                            this.dataGridTj.Rows[j - 1].Cells[2].Value = this.ddlLJGX.Text;
+                            this.dataGridTj.Rows[j - 1].Cells[3].Value = this.ddlTime.Value.ToShortDateString();
+                            this.dataGridTj.Rows[j - 1].Cells[4].Value = this.rbOr.Text;
+                            this.lbValue.Items.Add(" or " + this.ddlZd.Text + " " + this.ddlLJGX.SelectedValue.ToString() + " '" + this.ddlTime.Value.ToShortDateString() + "' ");
                         }
                         else
                         {
-                            this.dataGridTj.Rows[j - 1].Cells[1].Value = this.ddlZd.Text.ToString();
-                            this.dataGridTj.Rows[j - 1].Cells[2].Value = this.ddlLJGX.Text.ToString();
-                            this.dataGridTj.Rows[j - 1].Cells[3].Value = this.txtZDNR.Text.ToString();
-                            this.dataGridTj.Rows[j - 1].Cells[4].Value = this.rbOr.Text.ToString();
-                            this.lbValue.Items.Add(" or " + this.ddlZd.Text.ToString() + " " + this.ddlLJGX.SelectedValue.ToString() + " " + this.txtZDNR.Text.ToString() + "");
+                            this.dataGridTj.Rows[j - 1].Cells[1].Value = this.ddlZd.Text;
+                            this.dataGridTj.Rows[j - 1].Cells[2].Value = this.ddlLJGX.Text;
+                            this.dataGridTj.Rows[j - 1].Cells[3].Value = this.txtZDNR.Text;
+                            this.dataGridTj.Rows[j - 1].Cells[4].Value = this.rbOr.Text;
+                            this.lbValue.Items.Add(" or " + this.ddlZd.Text + " " + this.ddlLJGX.SelectedValue.ToString() + " " + this.txtZDNR.Text + "");
                         }
 
 

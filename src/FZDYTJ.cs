@@ -121,8 +121,8 @@ namespace DalvoDor
                 string s = QueryDt.Columns[i].ColumnName;
                 if (s != "序号" && IsChinese(s))
                 {
-                    listBoxFz1.Items.Add(QueryDt.Columns[i].ColumnName.ToString());
-                    listBoxCount1.Items.Add(QueryDt.Columns[i].ColumnName.ToString());
+                    listBoxFz1.Items.Add(QueryDt.Columns[i].ColumnName);
+                    listBoxCount1.Items.Add(QueryDt.Columns[i].ColumnName);
                 }
             }
            
@@ -133,7 +133,7 @@ namespace DalvoDor
             for (int i = 0; i < QueryDt.Columns.Count; i++)
             {
                 dt.Rows.Add(dt.NewRow());
-                dt.Rows[i][0] = QueryDt.Columns[i].ColumnName.ToString();
+                dt.Rows[i][0] = QueryDt.Columns[i].ColumnName;
                 dt.Rows[i][1] = QueryDt.Columns[i].DataType.ToString();
             } 
             // The value of each item is a type name such as "System.Decimal".
@@ -160,7 +160,7 @@ namespace DalvoDor
             // DtList is the live DataSource of ddlCount. Clearing it and refilling it in place
             // keeps the binding, and AddNewRow relies on the table starting empty.
             DtList.Clear();
-            GetZdType(listBoxCount1.Text.ToString());
+            GetZdType(listBoxCount1.Text);
             //如果选择的字段类型是字符类型
             if (StrType == "str")
             {
@@ -279,7 +279,7 @@ namespace DalvoDor
                 // and the selection follows it.
                 if (count > index && index != 0)
                 {
-                    string txt = listBoxFz2.Text.ToString();
+                    string txt = listBoxFz2.Text;
                     listBoxFz2.Items.RemoveAt(index);
                     listBoxFz2.Items.Insert(index - 1, txt);
                     listBoxFz2.SelectedIndex = index - 1;
@@ -301,7 +301,7 @@ namespace DalvoDor
                 // The last item cannot move down.
                 if (count > index && index != count - 1)
                 {
-                    string txt = listBoxFz2.Text.ToString();
+                    string txt = listBoxFz2.Text;
                     listBoxFz2.Items.RemoveAt(index);
                     listBoxFz2.Items.Insert(index + 1, txt);
                     listBoxFz2.SelectedIndex = index + 1;
@@ -356,7 +356,7 @@ namespace DalvoDor
                 int count = listBoxStort.Items.Count;
                 if (count > index && index != 0)
                 {
-                    string txt = listBoxStort.Text.ToString();
+                    string txt = listBoxStort.Text;
                     listBoxStort.Items.RemoveAt(index);
                     listBoxStort.Items.Insert(index - 1, txt);
                     listBoxStort.SelectedIndex = index - 1;
@@ -377,7 +377,7 @@ namespace DalvoDor
                 int count = listBoxStort.Items.Count;
                 if (count > index && index != count - 1)
                 {
-                    string txt = listBoxStort.Text.ToString();
+                    string txt = listBoxStort.Text;
                     listBoxStort.Items.RemoveAt(index);
                     listBoxStort.Items.Insert(index + 1, txt);
                     listBoxStort.SelectedIndex = index + 1;
@@ -623,9 +623,9 @@ namespace DalvoDor
             {
                 if (ddlTime.Visible)
                 {
-                    listBoxTj.Items.Add(ddlAndOr.Text + ddlZd.Text + ddlLJGX.Text + ddlTime.Value.ToShortDateString().ToString());
+                    listBoxTj.Items.Add(ddlAndOr.Text + ddlZd.Text + ddlLJGX.Text + ddlTime.Value.ToShortDateString());
                     // The date is written in the short date format of the current culture.
-                    listBoxTjHidd.Items.Add(andor + " " + ddlZd.Text + " " + ddlLJGX.SelectedValue.ToString() + " '" + ddlTime.Value.ToShortDateString().ToString() + "'");
+                    listBoxTjHidd.Items.Add(andor + " " + ddlZd.Text + " " + ddlLJGX.SelectedValue.ToString() + " '" + ddlTime.Value.ToShortDateString() + "'");
                 }
                 else
                 {

@@ -287,51 +287,51 @@ namespace DalvoDor
             if (VC_CJDJ_DM.ValueMember != "")
             {
                 xsinfo.VC_CJDJ_DM = VC_CJDJ_DM.SelectedValue.ToString();
-                xsinfo.VC_CJDJ_MC = VC_CJDJ_DM.Text.ToString();
+                xsinfo.VC_CJDJ_MC = VC_CJDJ_DM.Text;
             }
             if (VC_XB_DM.ValueMember != "")
             {
                 xsinfo.VC_XB_DM = VC_XB_DM.SelectedValue.ToString();
-                xsinfo.VC_XB_MC = VC_XB_DM.Text.ToString();
+                xsinfo.VC_XB_MC = VC_XB_DM.Text;
             }
             if (VC_MZ_DM.ValueMember != "")
             {
                 xsinfo.VC_MZ_DM = VC_MZ_DM.SelectedValue.ToString();
-                xsinfo.VC_MZ_MC = VC_MZ_DM.Text.ToString();
+                xsinfo.VC_MZ_MC = VC_MZ_DM.Text;
             }
             if (VC_HKXZ_DM.ValueMember != "")
             {
                 xsinfo.VC_HKXZ_DM = VC_HKXZ_DM.SelectedValue.ToString();
-                xsinfo.VC_HKXZ_MC = VC_HKXZ_DM.Text.ToString();
+                xsinfo.VC_HKXZ_MC = VC_HKXZ_DM.Text;
             }
             if (VC_ZZMM_DM.ValueMember != "")
             {
                 xsinfo.VC_ZZMM_DM = VC_ZZMM_DM.SelectedValue.ToString();
-                xsinfo.VC_ZZMM_MC = VC_ZZMM_DM.Text.ToString();
+                xsinfo.VC_ZZMM_MC = VC_ZZMM_DM.Text;
             }
             if (VC_PDDJ_DM.ValueMember != "")
             {
                 xsinfo.VC_PDDJ_DM = VC_PDDJ_DM.SelectedValue.ToString();
-                xsinfo.VC_PDDJ_MC = VC_PDDJ_DM.Text.ToString();
+                xsinfo.VC_PDDJ_MC = VC_PDDJ_DM.Text;
             }
             if (VC_XSJJLX_DM.ValueMember != "")
             {
                 xsinfo.VC_XSJJLX_DM = VC_XSJJLX_DM.SelectedValue.ToString();
-                xsinfo.VC_XSJJLX_MC = VC_XSJJLX_DM.Text.ToString();
+                xsinfo.VC_XSJJLX_MC = VC_XSJJLX_DM.Text;
             }
             if (VC_SYD_LXDM.ValueMember != "")
             {
                 xsinfo.VC_SYD_LXDM = VC_SYD_LXDM.SelectedValue.ToString();
-                xsinfo.VC_SYD_LXMC = VC_SYD_LXDM.Text.ToString();
+                xsinfo.VC_SYD_LXMC = VC_SYD_LXDM.Text;
             }
             // The flags are stored as the index, "0" for 否 and "1" for 是, and the item text goes
             // alongside. SetKjValue reads the index form back.
             xsinfo.VC_SF_DQ = VC_SF_DQ.SelectedIndex.ToString();
-            xsinfo.VC_SF_DQ_MC = VC_SF_DQ.Text.ToString();
+            xsinfo.VC_SF_DQ_MC = VC_SF_DQ.Text;
             xsinfo.VC_SF_GC = VC_SF_GC.SelectedIndex.ToString();
-            xsinfo.VC_SF_GC_MC = VC_SF_GC.Text.ToString();
+            xsinfo.VC_SF_GC_MC = VC_SF_GC.Text;
             xsinfo.VC_SF_LSZN = VC_SF_LSZN.SelectedIndex.ToString();
-            xsinfo.VC_SF_LSZN_MC = VC_SF_LSZN.Text.ToString();
+            xsinfo.VC_SF_LSZN_MC = VC_SF_LSZN.Text;
             // Fields with no control on this panel are given fixed values here, so the returned
             // object never leaves them unset.
             xsinfo.D_RXNY = "";
@@ -518,7 +518,7 @@ namespace DalvoDor
                 // The 15-digit number goes through getCheckCode first, and the offsets below are
                 // then read from its result. They are the same offsets used for an 18-digit
                 // number.
-                code = SysGlobe.getCheckCode(VC_SFZH.txtChinaName.Text.ToString());
+                code = SysGlobe.getCheckCode(VC_SFZH.txtChinaName.Text);
                 info = SysGlobe.CheckCidInfo(code, 1);
                 if (info != "yes")
                 {
@@ -553,7 +553,7 @@ namespace DalvoDor
             }
             if (VC_SFZH.txtChinaName.Text.Length == 18)
             {
-                info = SysGlobe.CheckCidInfo(VC_SFZH.txtChinaName.Text.ToString(), 1);
+                info = SysGlobe.CheckCidInfo(VC_SFZH.txtChinaName.Text, 1);
                 if (info != "yes")
                 {
                     if (isDialog)
