@@ -22,7 +22,7 @@ namespace DalvoDor
             if (!dtYxsgx.Columns.Contains("dc1"))
             {
                 DataColumn dc1 = new DataColumn();
-                dc1.DataType = System.Type.GetType("System.String");
+                dc1.DataType = typeof(string);
                 dc1.ColumnName = "VC_JT_MC";
                 dtYxsgx.Columns.Add(dc1);
                 string[] Yxsgxs = new string[] { "父亲","母亲","祖父","祖母","外祖父","外祖母","伯父","伯母","叔父","婶母","哥哥","姐姐","其他" };
@@ -38,7 +38,7 @@ namespace DalvoDor
             if (!dtJkzk.Columns.Contains("dc2"))
             {
                 DataColumn dc2 = new DataColumn();
-                dc2.DataType = System.Type.GetType("System.String");
+                dc2.DataType = typeof(string);
                 dc2.ColumnName = "VC_JKZK_MC";
                 dtJkzk.Columns.Add(dc2);
                 string[] Jkzks = new string[] { "良好", "一般", "较差" };
@@ -86,13 +86,10 @@ namespace DalvoDor
                 }
                 if (svalu.Length > 1 && !string.IsNullOrEmpty(svalu[1]))
                 {
-                    int nlo;
-                    int nlt = DateTime.Now.Year;
                     // Turns the stored birth year back into an age against the current year, so
                     // the shown age grows each year. It throws if the field without 年 is not a
                     // whole number.
-                    nlo = nlt - int.Parse(svalu[1].Replace("年", ""));
-                    ccNL.txtChinaName.Text = nlo.ToString();
+                    ccNL.txtChinaName.Text = (DateTime.Now.Year - int.Parse(svalu[1].Replace("年", ""))).ToString();
                 }
                 if (svalu.Length > 2)
                 {
@@ -146,10 +143,7 @@ namespace DalvoDor
                 // int.Parse throws if the text is not a whole number.
                 if (!string.IsNullOrEmpty(nl))//年龄换算出生年份传至后台
                 {
-                    DateTime dt = DateTime.Now;
-                    int valut = dt.Year;
-                    int valuto = valut - int.Parse(nl);
-                    nl = valuto.ToString() + "年";
+                    nl = (DateTime.Now.Year - int.Parse(nl)).ToString() + "年";
                 }
                
                 if (ddlYxsgx.Items.Count > 0)

@@ -260,8 +260,7 @@ namespace DalvoDor
             {
                 if (this.ParentForm.Parent.GetType().FullName == "System.Windows.Forms.TabPage")
                 {
-                    TabControl tc = new TabControl();
-                    tc = (System.Windows.Forms.TabControl)this.ParentForm.Parent.Parent;
+                    TabControl tc = (TabControl)this.ParentForm.Parent.Parent;
                     int indexPos = tc.SelectedIndex;
                     tc.TabPages.RemoveAt(indexPos);
                     // Moves the selection to the tab just left of the removed one.

@@ -51,7 +51,7 @@ namespace DalvoDor
             // visible effect.
             if (_isborder && !Controls.ContainsKey("label1"))
             {
-                BackColor = System.Drawing.SystemColors.Window; ;
+                BackColor = System.Drawing.SystemColors.Window;
                 txtChinaName.BackColor = System.Drawing.SystemColors.Window;
                 txtChinaName.BorderStyle = System.Windows.Forms.BorderStyle.None;
                 txtChinaName.Dock = System.Windows.Forms.DockStyle.Fill;

@@ -223,7 +223,7 @@ namespace DalvoDor
                 {
                     // Sequence numbers here are the row count at insert time; after removals they
                     // are not renumbered, so they can repeat or skip.
-                    int j = (int)this.dataGridTj.Rows.Count;
+                    int j = this.dataGridTj.Rows.Count;
                     this.dataGridTj.Rows[j - 1].Cells[0].Value = j;
                     // The and/or radio choice is only read for the second and later conditions;
                     // the first row's connector cell is left empty.
@@ -394,7 +394,6 @@ namespace DalvoDor
 
         private bool IsChinese(string s)
         {
-            bool bl = false;
             for (int i = 0; i < s.Length; i++)
             {
                 // Any single character at or above code 10000 is enough for a true result; an
@@ -404,7 +403,7 @@ namespace DalvoDor
                     return true;
                 }
             }
-            return bl;
+            return false;
         }
 
     }

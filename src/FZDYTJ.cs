@@ -50,7 +50,6 @@ namespace DalvoDor
         /// <returns>true为含有中文，否则为false</returns>
         bool IsChinese(string s)
         {
-            bool b = false;
             for (int i = 0; i < s.Length; i++)
             {
                 if (s[i] >= 10000)
@@ -58,7 +57,7 @@ namespace DalvoDor
                     return true;
                 }
             }
-            return b;
+            return false;
         } 
         #endregion
 
@@ -85,7 +84,7 @@ namespace DalvoDor
         {
             // The connector combo starts with no selection, and it stays disabled until a
             // condition exists.
-            DataTable dt = new DataTable(); ;
+            DataTable dt = new DataTable();
             dt.Columns.Add(new DataColumn("Display", typeof(string)));
             dt.Columns.Add(new DataColumn("Value", typeof(string)));
             dt.Clear();

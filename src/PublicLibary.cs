@@ -109,7 +109,6 @@ namespace DalvoDor
         #region Public
         public static bool IsChinese(string s)
         {
-            bool v_flag = false;
             for (int i = 0; i < s.Length; i++)
             {
                 char c = s[i];
@@ -118,7 +117,7 @@ namespace DalvoDor
                     return true;
                 }
             }
-            return v_flag;
+            return false;
         }
 
         public static void MenuStripToTree(MenuStrip mainmenu, TreeView tv, ImageList il, bool isAll)
@@ -473,8 +472,7 @@ namespace DalvoDor
 
         public static DataTable DataTableToNewTabale(DataTable dt)
         {
-            DataTable reDt = null;
-            reDt = dt.Clone();
+            DataTable reDt = dt.Clone();
             foreach (DataRow row0 in dt.Rows)
             {
                 if (row0["VC_SJZZLX_DM"].ToString() == "00000000-0000-0000-0000-000000000000" && row0["VC_ZT"].ToString() == "0")
@@ -508,7 +506,7 @@ namespace DalvoDor
                 DataRow[] drs = dt.Select(strFilter);
                 if (drs.Length > 0)
                 {
-                    dr = (DataRow)drs.GetValue(0);
+                    dr = drs[0];
                 }
             }
             return dr;
@@ -517,8 +515,7 @@ namespace DalvoDor
         //根据表达式获得新表
         public static DataTable GetNewDataTable(DataTable dt, string condition)
         {
-            DataTable TB_NEW = new DataTable(); //实例化一张新表
-            TB_NEW = dt.Clone(); //复制原来表的模式
+            DataTable TB_NEW = dt.Clone(); //复制原来表的模式
             DataRow[] dr_Array = dt.Select(condition); //根据表达式得到DataRow数组
             for (int i = 0; i <= dr_Array.Length - 1; i++)
                 TB_NEW.ImportRow(dr_Array[i]);

@@ -48,7 +48,7 @@ namespace DalvoDor
             {
                 // Lower-case 'x', '*' and the full-width lower-case x (65368) all become 'X'.
                 // Upper-case 'X' and the full-width upper-case X are copied through unchanged.
-                if (Str[i] == 'x' || Str[i] == '*' || (int)Str[i] == 65368)
+                if (Str[i] == 'x' || Str[i] == '*' || Str[i] == 65368)
                 {
                     strRes += 'X';
                 }

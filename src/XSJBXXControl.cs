@@ -200,7 +200,7 @@ namespace DalvoDor
             {
                 if (item is ChinaControl)//中文或文本框
                 {
-                    string name = ((ChinaControl)item).Name;
+                    string name = item.Name;
                     if (dt.Columns.Contains(name))
                     {
                         ((ChinaControl)item).SetValu(row[name].ToString());
@@ -209,7 +209,7 @@ namespace DalvoDor
 
                 if (item is CJTCYQK)//家庭成员情况
                 {
-                    string name = ((CJTCYQK)item).Name;
+                    string name = item.Name;
                     if (dt.Columns.Contains(name))
                     {
                         ((CJTCYQK)item).SetValue(row[name].ToString());
@@ -218,13 +218,13 @@ namespace DalvoDor
 
                 if (item is ComboBox)
                 {
-                    string name = ((ComboBox)item).Name;
+                    string name = item.Name;
                     if (dt.Columns.Contains(name))
                     {
                         // A bound code list has a message in its Tag and is matched by code value.
                         // The yes/no boxes have an empty Tag, and the row holds their index as an
                         // integer string ("0" or "1"); an empty value selects index 0, "否".
-                        if (((ComboBox)item).Tag.ToString() != "")
+                        if (item.Tag.ToString() != "")
                         {
                             ((ComboBox)item).SelectedValue = row[name].ToString();
                         }
@@ -437,7 +437,7 @@ namespace DalvoDor
                 // so they never reach this branch.
                 if (item is ComboBox && ((ComboBox)item).SelectedIndex == -1)
                 {
-                    MessageBox.Show(((ComboBox)item).Tag.ToString(), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(item.Tag.ToString(), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     ((ComboBox)item).Focus();
                     return false;
                 }
